@@ -1278,5 +1278,17 @@ namespace TIFFVIEWERLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// The events of _DTiffViewerEvents_Event; the runtime joins each add and remove to the
+        /// event provider named by that interface.
+        /// </summary>
+        public virtual extern event _DTiffViewerEvents_ClickEventHandler Click;
+        public virtual extern event _DTiffViewerEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DTiffViewerEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DTiffViewerEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DTiffViewerEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DTiffViewerEvents_ThumbnailProcessingEventHandler ThumbnailProcessing;
+        public virtual extern event _DTiffViewerEvents_ThumbnailCompleteEventHandler ThumbnailComplete;
     }
 }

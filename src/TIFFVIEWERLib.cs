@@ -64,4 +64,20 @@ namespace TIFFVIEWERLib
 
     [ComVisible(false)]
     public delegate void _DTiffViewerEvents_ThumbnailProcessingEventHandler(double iCurValue, double iMax);
+
+    /// <summary>
+    /// The .NET event view of _DTiffViewerEvents, one event per source method. ComEventInterface
+    /// names the provider that joins each handler to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DTiffViewerEvents), typeof(_DTiffViewerEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface _DTiffViewerEvents_Event
+    {
+        event _DTiffViewerEvents_ClickEventHandler Click;
+        event _DTiffViewerEvents_MouseDownEventHandler MouseDown;
+        event _DTiffViewerEvents_MouseMoveEventHandler MouseMove;
+        event _DTiffViewerEvents_MouseUpEventHandler MouseUp;
+        event _DTiffViewerEvents_DblClickEventHandler DblClick;
+        event _DTiffViewerEvents_ThumbnailProcessingEventHandler ThumbnailProcessing;
+        event _DTiffViewerEvents_ThumbnailCompleteEventHandler ThumbnailComplete;
+    }
 }

@@ -1097,4 +1097,15 @@ namespace TIFFVIEWERLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
     }
+
+    /// <summary>
+    /// The coclass interface a caller creates the control with: new TiffViewer() makes a
+    /// TiffViewerClass. It shares the Guid of the default interface and adds nothing of its own.
+    /// </summary>
+    [ComImport]
+    [Guid("3C06F849-2B55-491F-B421-E1E2948329D1")]
+    [CoClass(typeof(TiffViewerClass))]
+    public interface TiffViewer : _DTiffViewer, _DTiffViewerEvents_Event
+    {
+    }
 }
