@@ -69,7 +69,7 @@ namespace TIFFVIEWERLib
     /// The .NET event view of _DTiffViewerEvents, one event per source method. ComEventInterface
     /// names the provider that joins each handler to the control's connection point.
     /// </summary>
-    [ComEventInterface(typeof(_DTiffViewerEvents), typeof(_DTiffViewerEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(_DTiffViewerEvents), typeof(_DTiffViewerEvents_EventProvider)), ComVisible(false)]
     public interface _DTiffViewerEvents_Event
     {
         event _DTiffViewerEvents_ClickEventHandler Click;
