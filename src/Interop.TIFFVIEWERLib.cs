@@ -166,7 +166,9 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                // The list is null before the first add_ and after the last sink's release, and
+                // then there is nothing to remove.
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {
@@ -232,7 +234,7 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {
@@ -283,7 +285,7 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {
@@ -334,7 +336,7 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {
@@ -385,7 +387,7 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {
@@ -436,7 +438,7 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {
@@ -487,7 +489,7 @@ namespace TIFFVIEWERLib {
             _DTiffViewerEvents_SinkHelper tmp2;
             int tmp3;
             lock (this) {
-                tmp3 = this.m_aEventSinkHelpers.Count;
+                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp4;
                 tmp4 = 0;
                 if ((0 < tmp3)) {

@@ -74,6 +74,23 @@ public class EventTests
     }
 
     [Fact]
+    public void RemovalBeforeAnySubscriptionChangesNothing()
+    {
+        TiffViewer viewer = control;
+        viewer.Click -= OnClick;
+        viewer.DblClick -= OnDblClick;
+        viewer.MouseDown -= OnMouseMove;
+        viewer.MouseMove -= OnMouseMove;
+        viewer.MouseUp -= OnMouseMove;
+        viewer.ThumbnailProcessing -= (done, count) => { };
+        viewer.ThumbnailComplete -= OnClick;
+
+        viewer.Click += OnClick;
+        control.Raise(s => s.Click());
+        Assert.Equal(new[] { "Click" }, calls);
+    }
+
+    [Fact]
     public void DisposeUnadvisesEveryHandlerWithoutThrowing()
     {
         var attribute = typeof(_DTiffViewerEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>();
