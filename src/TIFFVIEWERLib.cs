@@ -5,11 +5,10 @@ namespace TIFFVIEWERLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only event source interface (InterfaceType 2 is InterfaceIsIDispatch), so the
-    /// control raises these by DispId, not vtable slot; DispIds must stay as declared or handlers
-    /// stop firing.
+    /// Dispatch-only event source interface (InterfaceIsIDispatch), so the control raises these by
+    /// DispId, not vtable slot; DispIds must stay as declared or handlers stop firing.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("504171BF-D9EA-4BBD-AEAF-6386A966C786")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("504171BF-D9EA-4BBD-AEAF-6386A966C786")]
     public interface _DTiffViewerEvents
     {
         /// <summary>

@@ -5,17 +5,17 @@ using System.Runtime.InteropServices;
 namespace TIFFVIEWERLib
 {
     /// <summary>
-    /// Dispatch-only COM interface for the viewer control. InterfaceType 2 is InterfaceIsIDispatch,
-    /// so every call goes through IDispatch::Invoke and is matched to the control by its DispId,
+    /// Dispatch-only COM interface for the viewer control. InterfaceIsIDispatch means that every
+    /// call goes through IDispatch::Invoke and is matched to the control by its DispId,
     /// not by its position in this file. Reordering members here is harmless. Changing or
-    /// duplicating a DispId sends the call to a different method, or to none. TypeLibType 4112
-    /// (0x1010) combines the dispatchable flag with the hidden flag, which keeps this
-    /// underscore-prefixed interface out of browsers that honour the type library.
+    /// duplicating a DispId sends the call to a different method, or to none. FHidden beside
+    /// FDispatchable keeps this underscore-prefixed interface out of browsers that honour the type
+    /// library.
     /// </summary>
     [ComImport]
     [Guid("3C06F849-2B55-491F-B421-E1E2948329D1")]
-    [TypeLibType((short)4112)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DTiffViewer
     {
         /// <summary>
