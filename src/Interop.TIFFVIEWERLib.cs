@@ -101,32 +101,13 @@ namespace TIFFVIEWERLib {
         /// Runs lazily on the first add_ call, and again after the last sink has been removed.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp;
-            System.Guid tmp2;
-            byte[] tmp3;
-            tmp3 = new byte[16];
-            tmp3[0] = 191;
-            tmp3[1] = 113;
-            tmp3[2] = 65;
-            tmp3[3] = 80;
-            tmp3[4] = 234;
-            tmp3[5] = 217;
-            tmp3[6] = 189;
-            tmp3[7] = 75;
-            tmp3[8] = 174;
-            tmp3[9] = 175;
-            tmp3[10] = 99;
-            tmp3[11] = 134;
-            tmp3[12] = 169;
-            tmp3[13] = 102;
-            tmp3[14] = 199;
-            tmp3[15] = 134;
-            tmp2 = new System.Guid(tmp3);
-            // Asks the control for the connection point of the event interface whose IID is built
-            // from the 16 bytes above. The bytes must stay exactly as they are, or the lookup
-            // finds a different interface or none.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint;
+            System.Guid eventsIid;
+            eventsIid = typeof(_DTiffViewerEvents).GUID;
+            // Asks the control for the connection point of _DTiffViewerEvents, by the IID that
+            // interface's Guid attribute gives.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // All add_ methods append to this one list and all remove_ methods scan it, whichever
             // event they serve.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
