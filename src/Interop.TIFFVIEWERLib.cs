@@ -124,18 +124,17 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
                 // Every subscription advises its own new sink, even for a handler already added,
                 // so adding the same handler twice makes it run twice per event.
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
+                this.m_ConnectionPoint.Advise(sink, out cookie);
                 // The cookie is stored before the sink joins the list, so any remove_ call that
                 // finds the sink can Unadvise it.
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_ThumbnailCompleteDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                sink.m_dwCookie = cookie;
+                sink.m_ThumbnailCompleteDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -144,33 +143,33 @@ namespace TIFFVIEWERLib {
         /// when none are left.
         /// </summary>
         public void remove_ThumbnailComplete(_DTiffViewerEvents_ThumbnailCompleteEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
                 // The list is null before the first add_ and after the last sink's release, and
                 // then there is nothing to remove.
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Delegate.Equals matches on target and method, so a different delegate
                         // instance wrapping the same method still removes the subscription. Only
                         // the first match is removed per call, so a handler added twice needs two
                         // removals. A null or unmatched value leaves everything unchanged.
-                        if (((tmp2.m_ThumbnailCompleteDelegate != null) 
-                                    && tmp2.m_ThumbnailCompleteDelegate.Equals(value))) {
+                        if (((sink.m_ThumbnailCompleteDelegate != null) 
+                                    && sink.m_ThumbnailCompleteDelegate.Equals(value))) {
                             // The loop breaks right after each match, so it never walks the
                             // indices that RemoveAt has shifted.
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise takes the cookie that Advise returned for this sink, after
                             // which the control stops calling it.
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            // tmp3 is the count taken before RemoveAt, so a value above 1 means
-                            // other sinks still share the connection point and it must stay open.
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            // count was taken before RemoveAt, so a value above 1 means other
+                            // sinks still share the connection point and it must stay open.
                             // Only the removal of the last sink falls through to release it.
-                            if ((tmp3 > 1)) {
+                            if ((count > 1)) {
                                 break;
                             }
                             // With no sinks left, the connection point is released and both fields
@@ -181,9 +180,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }
@@ -196,14 +195,13 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_ThumbnailProcessingDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_ThumbnailProcessingDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -212,20 +210,20 @@ namespace TIFFVIEWERLib {
         /// delegate.
         /// </summary>
         public void remove_ThumbnailProcessing(_DTiffViewerEvents_ThumbnailProcessingEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
-                        if (((tmp2.m_ThumbnailProcessingDelegate != null) 
-                                    && tmp2.m_ThumbnailProcessingDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            if ((tmp3 > 1)) {
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sink.m_ThumbnailProcessingDelegate != null) 
+                                    && sink.m_ThumbnailProcessingDelegate.Equals(value))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -233,9 +231,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }
@@ -248,14 +246,13 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_MouseUpDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_MouseUpDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -263,20 +260,20 @@ namespace TIFFVIEWERLib {
         /// Same removal rules as remove_ThumbnailComplete, matched on the MouseUp delegate.
         /// </summary>
         public void remove_MouseUp(_DTiffViewerEvents_MouseUpEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
-                        if (((tmp2.m_MouseUpDelegate != null) 
-                                    && tmp2.m_MouseUpDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            if ((tmp3 > 1)) {
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sink.m_MouseUpDelegate != null) 
+                                    && sink.m_MouseUpDelegate.Equals(value))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -284,9 +281,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }
@@ -299,14 +296,13 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_MouseMoveDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_MouseMoveDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -314,20 +310,20 @@ namespace TIFFVIEWERLib {
         /// Same removal rules as remove_ThumbnailComplete, matched on the MouseMove delegate.
         /// </summary>
         public void remove_MouseMove(_DTiffViewerEvents_MouseMoveEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
-                        if (((tmp2.m_MouseMoveDelegate != null) 
-                                    && tmp2.m_MouseMoveDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            if ((tmp3 > 1)) {
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sink.m_MouseMoveDelegate != null) 
+                                    && sink.m_MouseMoveDelegate.Equals(value))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -335,9 +331,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }
@@ -350,14 +346,13 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_MouseDownDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_MouseDownDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -365,20 +360,20 @@ namespace TIFFVIEWERLib {
         /// Same removal rules as remove_ThumbnailComplete, matched on the MouseDown delegate.
         /// </summary>
         public void remove_MouseDown(_DTiffViewerEvents_MouseDownEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
-                        if (((tmp2.m_MouseDownDelegate != null) 
-                                    && tmp2.m_MouseDownDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            if ((tmp3 > 1)) {
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sink.m_MouseDownDelegate != null) 
+                                    && sink.m_MouseDownDelegate.Equals(value))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -386,9 +381,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }
@@ -401,14 +396,13 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_DblClickDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_DblClickDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -416,20 +410,20 @@ namespace TIFFVIEWERLib {
         /// Same removal rules as remove_ThumbnailComplete, matched on the DblClick delegate.
         /// </summary>
         public void remove_DblClick(_DTiffViewerEvents_DblClickEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
-                        if (((tmp2.m_DblClickDelegate != null) 
-                                    && tmp2.m_DblClickDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            if ((tmp3 > 1)) {
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sink.m_DblClickDelegate != null) 
+                                    && sink.m_DblClickDelegate.Equals(value))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -437,9 +431,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }
@@ -452,14 +446,13 @@ namespace TIFFVIEWERLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _DTiffViewerEvents_SinkHelper tmp2;
-                tmp2 = new _DTiffViewerEvents_SinkHelper();
-                int tmp3;
-                tmp3 = 0;
-                this.m_ConnectionPoint.Advise(tmp2, out tmp3);
-                tmp2.m_dwCookie = tmp3;
-                tmp2.m_ClickDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp2);
+                _DTiffViewerEvents_SinkHelper sink;
+                sink = new _DTiffViewerEvents_SinkHelper();
+                int cookie;
+                this.m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                sink.m_ClickDelegate = value;
+                this.m_aEventSinkHelpers.Add(sink);
             }
         }
         
@@ -467,20 +460,20 @@ namespace TIFFVIEWERLib {
         /// Same removal rules as remove_ThumbnailComplete, matched on the Click delegate.
         /// </summary>
         public void remove_Click(_DTiffViewerEvents_ClickEventHandler value) {
-            _DTiffViewerEvents_SinkHelper tmp2;
-            int tmp3;
+            _DTiffViewerEvents_SinkHelper sink;
+            int count;
             lock (this) {
-                tmp3 = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp4;
-                tmp4 = 0;
-                if ((0 < tmp3)) {
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index;
+                index = 0;
+                if ((0 < count)) {
                     do  {
-                        tmp2 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp4]));
-                        if (((tmp2.m_ClickDelegate != null) 
-                                    && tmp2.m_ClickDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp4);
-                            this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                            if ((tmp3 > 1)) {
+                        sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sink.m_ClickDelegate != null) 
+                                    && sink.m_ClickDelegate.Equals(value))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -488,9 +481,9 @@ namespace TIFFVIEWERLib {
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp4 = (tmp4 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp4 < tmp3));
+                    while ((index < count));
                 }
             }
         }

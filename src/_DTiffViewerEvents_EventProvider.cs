@@ -78,18 +78,18 @@ namespace TIFFVIEWERLib {
             lock (this) {
                 try {
                     if ((this.m_ConnectionPoint != null)) {
-                        int tmp2;
-                        tmp2 = this.m_aEventSinkHelpers.Count;
-                        int tmp3;
-                        tmp3 = 0;
-                        if ((0 < tmp2)) {
+                        int count;
+                        count = this.m_aEventSinkHelpers.Count;
+                        int index;
+                        index = 0;
+                        if ((0 < count)) {
                             do  {
-                                _DTiffViewerEvents_SinkHelper tmp4;
-                                tmp4 = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp3]));
-                                this.m_ConnectionPoint.Unadvise(tmp4.m_dwCookie);
-                                tmp3 = (tmp3 + 1);
+                                _DTiffViewerEvents_SinkHelper sink;
+                                sink = ((_DTiffViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                                index = (index + 1);
                             }
-                            while ((tmp3 < tmp2));
+                            while ((index < count));
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     }
